@@ -1,0 +1,287 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Temporalio.Bridge.Api.WorkflowCommands {
+
+  /// <summary>Holder for reflection information generated from temporal/sdk/core/workflow_commands/workflow_commands.proto</summary>
+  internal static class WorkflowCommandsReflection {
+    #region Descriptor
+    /// <summary>
+    /// This field is assigned only inside the static constructor and is never changed after that.
+    /// </summary>
+    private static pbr::FileDescriptor descriptor;
+
+    /// <summary>
+    /// This property returns the descriptor that the static constructor built. Because that
+    /// constructor has already finished before the getter runs, callers never see a null value from
+    /// it.
+    /// </summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+
+    /// <summary>
+    /// This static constructor runs once, before Descriptor is first read. The runtime guarantees
+    /// that, so the descriptor is built exactly once even when several threads touch it at the same
+    /// time. Any exception raised here surfaces as a TypeInitializationException on every later
+    /// access to this class.
+    /// </summary>
+    static WorkflowCommandsReflection() {
+      // The Base64 text is the serialized schema descriptor for this file. It must be decoded
+      // intact: if any chunk is changed or dropped, FromBase64String or descriptor building throws
+      // during static initialization. The string pieces are joined in order before decoding, so
+      // their sequence matters as much as their content.
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "Cjt0ZW1wb3JhbC9zZGsvY29yZS93b3JrZmxvd19jb21tYW5kcy93b3JrZmxv",
+            "d19jb21tYW5kcy5wcm90bxIZY29yZXNkay53b3JrZmxvd19jb21tYW5kcxoe",
+            "Z29vZ2xlL3Byb3RvYnVmL2R1cmF0aW9uLnByb3RvGh9nb29nbGUvcHJvdG9i",
+            "dWYvdGltZXN0YW1wLnByb3RvGhtnb29nbGUvcHJvdG9idWYvZW1wdHkucHJv",
+            "dG8aJHRlbXBvcmFsL2FwaS9jb21tb24vdjEvbWVzc2FnZS5wcm90bxokdGVt",
+            "cG9yYWwvYXBpL2VudW1zL3YxL3dvcmtmbG93LnByb3RvGiV0ZW1wb3JhbC9h",
+            "cGkvZmFpbHVyZS92MS9tZXNzYWdlLnByb3RvGid0ZW1wb3JhbC9hcGkvc2Rr",
+            "L3YxL3VzZXJfbWV0YWRhdGEucHJvdG8aLHRlbXBvcmFsL2FwaS9zZGsvdjEv",
+            "ZXZlbnRfZ3JvdXBfbWFya2VyLnByb3RvGjV0ZW1wb3JhbC9zZGsvY29yZS9j",
+            "aGlsZF93b3JrZmxvdy9jaGlsZF93b3JrZmxvdy5wcm90bxojdGVtcG9yYWwv",
+            "c2RrL2NvcmUvbmV4dXMvbmV4dXMucHJvdG8aJXRlbXBvcmFsL3Nkay9jb3Jl",
+            "L2NvbW1vbi9jb21tb24ucHJvdG8iqRAKD1dvcmtmbG93Q29tbWFuZBI4Cg11",
+            "c2VyX21ldGFkYXRhGGQgASgLMiEudGVtcG9yYWwuYXBpLnNkay52MS5Vc2Vy",
+            "TWV0YWRhdGESQgoTZXZlbnRfZ3JvdXBfbWFya2VycxhlIAMoCzIlLnRlbXBv",
+            "cmFsLmFwaS5zZGsudjEuRXZlbnRHcm91cE1hcmtlchI8CgtzdGFydF90aW1l",
+            "chgBIAEoCzIlLmNvcmVzZGsud29ya2Zsb3dfY29tbWFuZHMuU3RhcnRUaW1l",
+            "ckgAEkgKEXNjaGVkdWxlX2FjdGl2aXR5GAIgASgLMisuY29yZXNkay53b3Jr",
+            "Zmxvd19jb21tYW5kcy5TY2hlZHVsZUFjdGl2aXR5SAASQgoQcmVzcG9uZF90",
+            "b19xdWVyeRgDIAEoCzImLmNvcmVzZGsud29ya2Zsb3dfY29tbWFuZHMuUXVl",
+            "cnlSZXN1bHRIABJTChdyZXF1ZXN0X2NhbmNlbF9hY3Rpdml0eRgEIAEoCzIw",
+            "LmNvcmVzZGsud29ya2Zsb3dfY29tbWFuZHMuUmVxdWVzdENhbmNlbEFjdGl2",
+            "aXR5SAASPgoMY2FuY2VsX3RpbWVyGAUgASgLMiYuY29yZXNkay53b3JrZmxv",
+            "d19jb21tYW5kcy5DYW5jZWxUaW1lckgAElsKG2NvbXBsZXRlX3dvcmtmbG93",
+            "X2V4ZWN1dGlvbhgGIAEoCzI0LmNvcmVzZGsud29ya2Zsb3dfY29tbWFuZHMu",
+            "Q29tcGxldGVXb3JrZmxvd0V4ZWN1dGlvbkgAElMKF2ZhaWxfd29ya2Zsb3df",
+            "ZXhlY3V0aW9uGAcgASgLMjAuY29yZXNkay53b3JrZmxvd19jb21tYW5kcy5G",
+            "YWlsV29ya2Zsb3dFeGVjdXRpb25IABJnCiJjb250aW51ZV9hc19uZXdfd29y",
+            "a2Zsb3dfZXhlY3V0aW9uGAggASgLMjkuY29yZXNkay53b3JrZmxvd19jb21t",
+            "YW5kcy5Db250aW51ZUFzTmV3V29ya2Zsb3dFeGVjdXRpb25IABJXChljYW5j",
+            "ZWxfd29ya2Zsb3dfZXhlY3V0aW9uGAkgASgLMjIuY29yZXNkay53b3JrZmxv",
+            "d19jb21tYW5kcy5DYW5jZWxXb3JrZmxvd0V4ZWN1dGlvbkgAEkUKEHNldF9w",
+            "YXRjaF9tYXJrZXIYCiABKAsyKS5jb3Jlc2RrLndvcmtmbG93X2NvbW1hbmRz",
+            "LlNldFBhdGNoTWFya2VySAASYAoec3RhcnRfY2hpbGRfd29ya2Zsb3dfZXhl",
+            "Y3V0aW9uGAsgASgLMjYuY29yZXNkay53b3JrZmxvd19jb21tYW5kcy5TdGFy",
+            "dENoaWxkV29ya2Zsb3dFeGVjdXRpb25IABJiCh9jYW5jZWxfY2hpbGRfd29y",
+            "a2Zsb3dfZXhlY3V0aW9uGAwgASgLMjcuY29yZXNkay53b3JrZmxvd19jb21t",
+            "YW5kcy5DYW5jZWxDaGlsZFdvcmtmbG93RXhlY3V0aW9uSAASdwoqcmVxdWVz",
+            "dF9jYW5jZWxfZXh0ZXJuYWxfd29ya2Zsb3dfZXhlY3V0aW9uGA0gASgLMkEu",
+            "Y29yZXNkay53b3JrZmxvd19jb21tYW5kcy5SZXF1ZXN0Q2FuY2VsRXh0ZXJu",
+            "YWxXb3JrZmxvd0V4ZWN1dGlvbkgAEmgKInNpZ25hbF9leHRlcm5hbF93b3Jr",
+            "Zmxvd19leGVjdXRpb24YDiABKAsyOi5jb3Jlc2RrLndvcmtmbG93X2NvbW1h",
+            "bmRzLlNpZ25hbEV4dGVybmFsV29ya2Zsb3dFeGVjdXRpb25IABJRChZjYW5j",
+            "ZWxfc2lnbmFsX3dvcmtmbG93GA8gASgLMi8uY29yZXNkay53b3JrZmxvd19j",
+            "b21tYW5kcy5DYW5jZWxTaWduYWxXb3JrZmxvd0gAElMKF3NjaGVkdWxlX2xv",
+            "Y2FsX2FjdGl2aXR5GBAgASgLMjAuY29yZXNkay53b3JrZmxvd19jb21tYW5k",
+            "cy5TY2hlZHVsZUxvY2FsQWN0aXZpdHlIABJeCh1yZXF1ZXN0X2NhbmNlbF9s",
+            "b2NhbF9hY3Rpdml0eRgRIAEoCzI1LmNvcmVzZGsud29ya2Zsb3dfY29tbWFu",
+            "ZHMuUmVxdWVzdENhbmNlbExvY2FsQWN0aXZpdHlIABJmCiF1cHNlcnRfd29y",
+            "a2Zsb3dfc2VhcmNoX2F0dHJpYnV0ZXMYEiABKAsyOS5jb3Jlc2RrLndvcmtm",
+            "bG93X2NvbW1hbmRzLlVwc2VydFdvcmtmbG93U2VhcmNoQXR0cmlidXRlc0gA",
+            "ElkKGm1vZGlmeV93b3JrZmxvd19wcm9wZXJ0aWVzGBMgASgLMjMuY29yZXNk",
+            "ay53b3JrZmxvd19jb21tYW5kcy5Nb2RpZnlXb3JrZmxvd1Byb3BlcnRpZXNI",
+            "ABJECg91cGRhdGVfcmVzcG9uc2UYFCABKAsyKS5jb3Jlc2RrLndvcmtmbG93",
+            "X2NvbW1hbmRzLlVwZGF0ZVJlc3BvbnNlSAASVQoYc2NoZWR1bGVfbmV4dXNf",
+            "b3BlcmF0aW9uGBUgASgLMjEuY29yZXNkay53b3JrZmxvd19jb21tYW5kcy5T",
+            "Y2hlZHVsZU5leHVzT3BlcmF0aW9uSAASYAoecmVxdWVzdF9jYW5jZWxfbmV4",
+            "dXNfb3BlcmF0aW9uGBYgASgLMjYuY29yZXNkay53b3JrZmxvd19jb21tYW5k",
+            "cy5SZXF1ZXN0Q2FuY2VsTmV4dXNPcGVyYXRpb25IAEIJCgd2YXJpYW50IlMK",
+            "ClN0YXJ0VGltZXISCwoDc2VxGAEgASgNEjgKFXN0YXJ0X3RvX2ZpcmVfdGlt",
+            "ZW91dBgCIAEoCzIZLmdvb2dsZS5wcm90b2J1Zi5EdXJhdGlvbiIaCgtDYW5j",
+            "ZWxUaW1lchILCgNzZXEYASABKA0iuAYKEFNjaGVkdWxlQWN0aXZpdHkSCwoD",
+            "c2VxGAEgASgNEhMKC2FjdGl2aXR5X2lkGAIgASgJEhUKDWFjdGl2aXR5X3R5",
+            "cGUYAyABKAkSEgoKdGFza19xdWV1ZRgFIAEoCRJJCgdoZWFkZXJzGAYgAygL",
+            "MjguY29yZXNkay53b3JrZmxvd19jb21tYW5kcy5TY2hlZHVsZUFjdGl2aXR5",
+            "LkhlYWRlcnNFbnRyeRIyCglhcmd1bWVudHMYByADKAsyHy50ZW1wb3JhbC5h",
+            "cGkuY29tbW9uLnYxLlBheWxvYWQSPAoZc2NoZWR1bGVfdG9fY2xvc2VfdGlt",
+            "ZW91dBgIIAEoCzIZLmdvb2dsZS5wcm90b2J1Zi5EdXJhdGlvbhI8ChlzY2hl",
+            "ZHVsZV90b19zdGFydF90aW1lb3V0GAkgASgLMhkuZ29vZ2xlLnByb3RvYnVm",
+            "LkR1cmF0aW9uEjkKFnN0YXJ0X3RvX2Nsb3NlX3RpbWVvdXQYCiABKAsyGS5n",
+            "b29nbGUucHJvdG9idWYuRHVyYXRpb24SNAoRaGVhcnRiZWF0X3RpbWVvdXQY",
+            "CyABKAsyGS5nb29nbGUucHJvdG9idWYuRHVyYXRpb24SOQoMcmV0cnlfcG9s",
+            "aWN5GAwgASgLMiMudGVtcG9yYWwuYXBpLmNvbW1vbi52MS5SZXRyeVBvbGlj",
+            "eRJOChFjYW5jZWxsYXRpb25fdHlwZRgNIAEoDjIzLmNvcmVzZGsud29ya2Zs",
+            "b3dfY29tbWFuZHMuQWN0aXZpdHlDYW5jZWxsYXRpb25UeXBlEh4KFmRvX25v",
+            "dF9lYWdlcmx5X2V4ZWN1dGUYDiABKAgSOwoRdmVyc2lvbmluZ19pbnRlbnQY",
+            "DyABKA4yIC5jb3Jlc2RrLmNvbW1vbi5WZXJzaW9uaW5nSW50ZW50EjIKCHBy",
+            "aW9yaXR5GBAgASgLMiAudGVtcG9yYWwuYXBpLmNvbW1vbi52MS5Qcmlvcml0",
+            "eRpPCgxIZWFkZXJzRW50cnkSCwoDa2V5GAEgASgJEi4KBXZhbHVlGAIgASgL",
+            "Mh8udGVtcG9yYWwuYXBpLmNvbW1vbi52MS5QYXlsb2FkOgI4ASKTBgoVU2No",
+            "ZWR1bGVMb2NhbEFjdGl2aXR5EgsKA3NlcRgBIAEoDRITCgthY3Rpdml0eV9p",
+            "ZBgCIAEoCRIVCg1hY3Rpdml0eV90eXBlGAMgASgJEg8KB2F0dGVtcHQYBCAB",
+            "KA0SOgoWb3JpZ2luYWxfc2NoZWR1bGVfdGltZRgFIAEoCzIaLmdvb2dsZS5w",
+            "cm90b2J1Zi5UaW1lc3RhbXASTgoHaGVhZGVycxgGIAMoCzI9LmNvcmVzZGsu",
+            "d29ya2Zsb3dfY29tbWFuZHMuU2NoZWR1bGVMb2NhbEFjdGl2aXR5LkhlYWRl",
+            "cnNFbnRyeRIyCglhcmd1bWVudHMYByADKAsyHy50ZW1wb3JhbC5hcGkuY29t",
+            "bW9uLnYxLlBheWxvYWQSPAoZc2NoZWR1bGVfdG9fY2xvc2VfdGltZW91dBgI",
+            "IAEoCzIZLmdvb2dsZS5wcm90b2J1Zi5EdXJhdGlvbhI8ChlzY2hlZHVsZV90",
+            "b19zdGFydF90aW1lb3V0GAkgASgLMhkuZ29vZ2xlLnByb3RvYnVmLkR1cmF0",
+            "aW9uEjkKFnN0YXJ0X3RvX2Nsb3NlX3RpbWVvdXQYCiABKAsyGS5nb29nbGUu",
+            "cHJvdG9idWYuRHVyYXRpb24SOQoMcmV0cnlfcG9saWN5GAsgASgLMiMudGVt",
+            "cG9yYWwuYXBpLmNvbW1vbi52MS5SZXRyeVBvbGljeRI4ChVsb2NhbF9yZXRy",
+            "eV90aHJlc2hvbGQYDCABKAsyGS5nb29nbGUucHJvdG9idWYuRHVyYXRpb24S",
+            "TgoRY2FuY2VsbGF0aW9uX3R5cGUYDSABKA4yMy5jb3Jlc2RrLndvcmtmbG93",
+            "X2NvbW1hbmRzLkFjdGl2aXR5Q2FuY2VsbGF0aW9uVHlwZRIjChtpbmNsdWRl",
+            "X2FyZ3VtZW50c19pbl9tYXJrZXIYDiABKAgaTwoMSGVhZGVyc0VudHJ5EgsK",
+            "A2tleRgBIAEoCRIuCgV2YWx1ZRgCIAEoCzIfLnRlbXBvcmFsLmFwaS5jb21t",
+            "b24udjEuUGF5bG9hZDoCOAEiJAoVUmVxdWVzdENhbmNlbEFjdGl2aXR5EgsK",
+            "A3NlcRgBIAEoDSIpChpSZXF1ZXN0Q2FuY2VsTG9jYWxBY3Rpdml0eRILCgNz",
+            "ZXEYASABKA0inAEKC1F1ZXJ5UmVzdWx0EhAKCHF1ZXJ5X2lkGAEgASgJEjwK",
+            "CXN1Y2NlZWRlZBgCIAEoCzInLmNvcmVzZGsud29ya2Zsb3dfY29tbWFuZHMu",
+            "UXVlcnlTdWNjZXNzSAASMgoGZmFpbGVkGAMgASgLMiAudGVtcG9yYWwuYXBp",
+            "LmZhaWx1cmUudjEuRmFpbHVyZUgAQgkKB3ZhcmlhbnQiQQoMUXVlcnlTdWNj",
+            "ZXNzEjEKCHJlc3BvbnNlGAEgASgLMh8udGVtcG9yYWwuYXBpLmNvbW1vbi52",
+            "MS5QYXlsb2FkIkwKGUNvbXBsZXRlV29ya2Zsb3dFeGVjdXRpb24SLwoGcmVz",
+            "dWx0GAEgASgLMh8udGVtcG9yYWwuYXBpLmNvbW1vbi52MS5QYXlsb2FkIkoK",
+            "FUZhaWxXb3JrZmxvd0V4ZWN1dGlvbhIxCgdmYWlsdXJlGAEgASgLMiAudGVt",
+            "cG9yYWwuYXBpLmZhaWx1cmUudjEuRmFpbHVyZSKSBwoeQ29udGludWVBc05l",
+            "d1dvcmtmbG93RXhlY3V0aW9uEhUKDXdvcmtmbG93X3R5cGUYASABKAkSEgoK",
+            "dGFza19xdWV1ZRgCIAEoCRIyCglhcmd1bWVudHMYAyADKAsyHy50ZW1wb3Jh",
+            "bC5hcGkuY29tbW9uLnYxLlBheWxvYWQSNwoUd29ya2Zsb3dfcnVuX3RpbWVv",
+            "dXQYBCABKAsyGS5nb29nbGUucHJvdG9idWYuRHVyYXRpb24SOAoVd29ya2Zs",
+            "b3dfdGFza190aW1lb3V0GAUgASgLMhkuZ29vZ2xlLnByb3RvYnVmLkR1cmF0",
+            "aW9uElEKBG1lbW8YBiADKAsyQy5jb3Jlc2RrLndvcmtmbG93X2NvbW1hbmRz",
+            "LkNvbnRpbnVlQXNOZXdXb3JrZmxvd0V4ZWN1dGlvbi5NZW1vRW50cnkSVwoH",
+            "aGVhZGVycxgHIAMoCzJGLmNvcmVzZGsud29ya2Zsb3dfY29tbWFuZHMuQ29u",
+            "dGludWVBc05ld1dvcmtmbG93RXhlY3V0aW9uLkhlYWRlcnNFbnRyeRJDChFz",
+            "ZWFyY2hfYXR0cmlidXRlcxgIIAEoCzIoLnRlbXBvcmFsLmFwaS5jb21tb24u",
+            "djEuU2VhcmNoQXR0cmlidXRlcxI5CgxyZXRyeV9wb2xpY3kYCSABKAsyIy50",
+            "ZW1wb3JhbC5hcGkuY29tbW9uLnYxLlJldHJ5UG9saWN5EjsKEXZlcnNpb25p",
+            "bmdfaW50ZW50GAogASgOMiAuY29yZXNkay5jb21tb24uVmVyc2lvbmluZ0lu",
+            "dGVudBJbChtpbml0aWFsX3ZlcnNpb25pbmdfYmVoYXZpb3IYCyABKA4yNi50",
+            "ZW1wb3JhbC5hcGkuZW51bXMudjEuQ29udGludWVBc05ld1ZlcnNpb25pbmdC",
+            "ZWhhdmlvchI5ChZiYWNrb2ZmX3N0YXJ0X2ludGVydmFsGAwgASgLMhkuZ29v",
+            "Z2xlLnByb3RvYnVmLkR1cmF0aW9uGkwKCU1lbW9FbnRyeRILCgNrZXkYASAB",
+            "KAkSLgoFdmFsdWUYAiABKAsyHy50ZW1wb3JhbC5hcGkuY29tbW9uLnYxLlBh",
+            "eWxvYWQ6AjgBGk8KDEhlYWRlcnNFbnRyeRILCgNrZXkYASABKAkSLgoFdmFs",
+            "dWUYAiABKAsyHy50ZW1wb3JhbC5hcGkuY29tbW9uLnYxLlBheWxvYWQ6AjgB",
+            "IkwKF0NhbmNlbFdvcmtmbG93RXhlY3V0aW9uEjEKB2RldGFpbHMYASABKAsy",
+            "IC50ZW1wb3JhbC5hcGkuY29tbW9uLnYxLlBheWxvYWRzIjYKDlNldFBhdGNo",
+            "TWFya2VyEhAKCHBhdGNoX2lkGAEgASgJEhIKCmRlcHJlY2F0ZWQYAiABKAgi",
+            "lgkKG1N0YXJ0Q2hpbGRXb3JrZmxvd0V4ZWN1dGlvbhILCgNzZXEYASABKA0S",
+            "EQoJbmFtZXNwYWNlGAIgASgJEhMKC3dvcmtmbG93X2lkGAMgASgJEhUKDXdv",
+            "cmtmbG93X3R5cGUYBCABKAkSEgoKdGFza19xdWV1ZRgFIAEoCRIuCgVpbnB1",
+            "dBgGIAMoCzIfLnRlbXBvcmFsLmFwaS5jb21tb24udjEuUGF5bG9hZBI9Chp3",
+            "b3JrZmxvd19leGVjdXRpb25fdGltZW91dBgHIAEoCzIZLmdvb2dsZS5wcm90",
+            "b2J1Zi5EdXJhdGlvbhI3ChR3b3JrZmxvd19ydW5fdGltZW91dBgIIAEoCzIZ",
+            "Lmdvb2dsZS5wcm90b2J1Zi5EdXJhdGlvbhI4ChV3b3JrZmxvd190YXNrX3Rp",
+            "bWVvdXQYCSABKAsyGS5nb29nbGUucHJvdG9idWYuRHVyYXRpb24SRgoTcGFy",
+            "ZW50X2Nsb3NlX3BvbGljeRgKIAEoDjIpLmNvcmVzZGsuY2hpbGRfd29ya2Zs",
+            "b3cuUGFyZW50Q2xvc2VQb2xpY3kSTgoYd29ya2Zsb3dfaWRfcmV1c2VfcG9s",
+            "aWN5GAwgASgOMiwudGVtcG9yYWwuYXBpLmVudW1zLnYxLldvcmtmbG93SWRS",
+            "ZXVzZVBvbGljeRI5CgxyZXRyeV9wb2xpY3kYDSABKAsyIy50ZW1wb3JhbC5h",
+            "cGkuY29tbW9uLnYxLlJldHJ5UG9saWN5EhUKDWNyb25fc2NoZWR1bGUYDiAB",
+            "KAkSVAoHaGVhZGVycxgPIAMoCzJDLmNvcmVzZGsud29ya2Zsb3dfY29tbWFu",
+            "ZHMuU3RhcnRDaGlsZFdvcmtmbG93RXhlY3V0aW9uLkhlYWRlcnNFbnRyeRJO",
+            "CgRtZW1vGBAgAygLMkAuY29yZXNkay53b3JrZmxvd19jb21tYW5kcy5TdGFy",
+            "dENoaWxkV29ya2Zsb3dFeGVjdXRpb24uTWVtb0VudHJ5EkMKEXNlYXJjaF9h",
+            "dHRyaWJ1dGVzGBEgASgLMigudGVtcG9yYWwuYXBpLmNvbW1vbi52MS5TZWFy",
+            "Y2hBdHRyaWJ1dGVzElAKEWNhbmNlbGxhdGlvbl90eXBlGBIgASgOMjUuY29y",
+            "ZXNkay5jaGlsZF93b3JrZmxvdy5DaGlsZFdvcmtmbG93Q2FuY2VsbGF0aW9u",
+            "VHlwZRI7ChF2ZXJzaW9uaW5nX2ludGVudBgTIAEoDjIgLmNvcmVzZGsuY29t",
+            "bW9uLlZlcnNpb25pbmdJbnRlbnQSMgoIcHJpb3JpdHkYFCABKAsyIC50ZW1w",
+            "b3JhbC5hcGkuY29tbW9uLnYxLlByaW9yaXR5Gk8KDEhlYWRlcnNFbnRyeRIL",
+            "CgNrZXkYASABKAkSLgoFdmFsdWUYAiABKAsyHy50ZW1wb3JhbC5hcGkuY29t",
+            "bW9uLnYxLlBheWxvYWQ6AjgBGkwKCU1lbW9FbnRyeRILCgNrZXkYASABKAkS",
+            "LgoFdmFsdWUYAiABKAsyHy50ZW1wb3JhbC5hcGkuY29tbW9uLnYxLlBheWxv",
+            "YWQ6AjgBIkoKHENhbmNlbENoaWxkV29ya2Zsb3dFeGVjdXRpb24SGgoSY2hp",
+            "bGRfd29ya2Zsb3dfc2VxGAEgASgNEg4KBnJlYXNvbhgCIAEoCSKOAQomUmVx",
+            "dWVzdENhbmNlbEV4dGVybmFsV29ya2Zsb3dFeGVjdXRpb24SCwoDc2VxGAEg",
+            "ASgNEkcKEndvcmtmbG93X2V4ZWN1dGlvbhgCIAEoCzIrLmNvcmVzZGsuY29t",
+            "bW9uLk5hbWVzcGFjZWRXb3JrZmxvd0V4ZWN1dGlvbhIOCgZyZWFzb24YAyAB",
+            "KAkijwMKH1NpZ25hbEV4dGVybmFsV29ya2Zsb3dFeGVjdXRpb24SCwoDc2Vx",
+            "GAEgASgNEkkKEndvcmtmbG93X2V4ZWN1dGlvbhgCIAEoCzIrLmNvcmVzZGsu",
+            "Y29tbW9uLk5hbWVzcGFjZWRXb3JrZmxvd0V4ZWN1dGlvbkgAEhsKEWNoaWxk",
+            "X3dvcmtmbG93X2lkGAMgASgJSAASEwoLc2lnbmFsX25hbWUYBCABKAkSLQoE",
+            "YXJncxgFIAMoCzIfLnRlbXBvcmFsLmFwaS5jb21tb24udjEuUGF5bG9hZBJY",
+            "CgdoZWFkZXJzGAYgAygLMkcuY29yZXNkay53b3JrZmxvd19jb21tYW5kcy5T",
+            "aWduYWxFeHRlcm5hbFdvcmtmbG93RXhlY3V0aW9uLkhlYWRlcnNFbnRyeRpP",
+            "CgxIZWFkZXJzRW50cnkSCwoDa2V5GAEgASgJEi4KBXZhbHVlGAIgASgLMh8u",
+            "dGVtcG9yYWwuYXBpLmNvbW1vbi52MS5QYXlsb2FkOgI4AUIICgZ0YXJnZXQi",
+            "IwoUQ2FuY2VsU2lnbmFsV29ya2Zsb3cSCwoDc2VxGAEgASgNImUKHlVwc2Vy",
+            "dFdvcmtmbG93U2VhcmNoQXR0cmlidXRlcxJDChFzZWFyY2hfYXR0cmlidXRl",
+            "cxgBIAEoCzIoLnRlbXBvcmFsLmFwaS5jb21tb24udjEuU2VhcmNoQXR0cmli",
+            "dXRlcyJPChhNb2RpZnlXb3JrZmxvd1Byb3BlcnRpZXMSMwoNdXBzZXJ0ZWRf",
+            "bWVtbxgBIAEoCzIcLnRlbXBvcmFsLmFwaS5jb21tb24udjEuTWVtbyLSAQoO",
+            "VXBkYXRlUmVzcG9uc2USHAoUcHJvdG9jb2xfaW5zdGFuY2VfaWQYASABKAkS",
+            "KgoIYWNjZXB0ZWQYAiABKAsyFi5nb29nbGUucHJvdG9idWYuRW1wdHlIABI0",
+            "CghyZWplY3RlZBgDIAEoCzIgLnRlbXBvcmFsLmFwaS5mYWlsdXJlLnYxLkZh",
+            "aWx1cmVIABI0Cgljb21wbGV0ZWQYBCABKAsyHy50ZW1wb3JhbC5hcGkuY29t",
+            "bW9uLnYxLlBheWxvYWRIAEIKCghyZXNwb25zZSKaBAoWU2NoZWR1bGVOZXh1",
+            "c09wZXJhdGlvbhILCgNzZXEYASABKA0SEAoIZW5kcG9pbnQYAiABKAkSDwoH",
+            "c2VydmljZRgDIAEoCRIRCglvcGVyYXRpb24YBCABKAkSLgoFaW5wdXQYBSAB",
+            "KAsyHy50ZW1wb3JhbC5hcGkuY29tbW9uLnYxLlBheWxvYWQSPAoZc2NoZWR1",
+            "bGVfdG9fY2xvc2VfdGltZW91dBgGIAEoCzIZLmdvb2dsZS5wcm90b2J1Zi5E",
+            "dXJhdGlvbhJYCgxuZXh1c19oZWFkZXIYByADKAsyQi5jb3Jlc2RrLndvcmtm",
+            "bG93X2NvbW1hbmRzLlNjaGVkdWxlTmV4dXNPcGVyYXRpb24uTmV4dXNIZWFk",
+            "ZXJFbnRyeRJIChFjYW5jZWxsYXRpb25fdHlwZRgIIAEoDjItLmNvcmVzZGsu",
+            "bmV4dXMuTmV4dXNPcGVyYXRpb25DYW5jZWxsYXRpb25UeXBlEjwKGXNjaGVk",
+            "dWxlX3RvX3N0YXJ0X3RpbWVvdXQYCSABKAsyGS5nb29nbGUucHJvdG9idWYu",
+            "RHVyYXRpb24SOQoWc3RhcnRfdG9fY2xvc2VfdGltZW91dBgKIAEoCzIZLmdv",
+            "b2dsZS5wcm90b2J1Zi5EdXJhdGlvbhoyChBOZXh1c0hlYWRlckVudHJ5EgsK",
+            "A2tleRgBIAEoCRINCgV2YWx1ZRgCIAEoCToCOAEiKgobUmVxdWVzdENhbmNl",
+            "bE5leHVzT3BlcmF0aW9uEgsKA3NlcRgBIAEoDSpYChhBY3Rpdml0eUNhbmNl",
+            "bGxhdGlvblR5cGUSDgoKVFJZX0NBTkNFTBAAEh8KG1dBSVRfQ0FOQ0VMTEFU",
+            "SU9OX0NPTVBMRVRFRBABEgsKB0FCQU5ET04QAkI26gIzVGVtcG9yYWxpbzo6",
+            "SW50ZXJuYWw6OkJyaWRnZTo6QXBpOjpXb3JrZmxvd0NvbW1hbmRzYgZwcm90",
+            "bzM="));
+      // The dependency array must list every file the serialized schema imports, and each entry
+      // must already be built. Reading a dependency's Descriptor property runs its own static
+      // constructor first, so the linked files are initialized before this one. If an import is
+      // missing or listed out of step with the schema's own import list, building the descriptor
+      // fails and the type initializer throws, which makes every message type in this namespace
+      // unusable.
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] {
+            global::Google.Protobuf.WellKnownTypes.DurationReflection.Descriptor,
+            global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor,
+            global::Google.Protobuf.WellKnownTypes.EmptyReflection.Descriptor,
+            global::Temporalio.Api.Common.V1.MessageReflection.Descriptor,
+            global::Temporalio.Api.Enums.V1.WorkflowReflection.Descriptor,
+            global::Temporalio.Api.Failure.V1.MessageReflection.Descriptor,
+            global::Temporalio.Api.Sdk.V1.UserMetadataReflection.Descriptor,
+            global::Temporalio.Api.Sdk.V1.EventGroupMarkerReflection.Descriptor,
+            global::Temporalio.Bridge.Api.ChildWorkflow.ChildWorkflowReflection.Descriptor,
+            global::Temporalio.Bridge.Api.Nexus.NexusReflection.Descriptor,
+            global::Temporalio.Bridge.Api.Common.CommonReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(new[] { typeof(ActivityCancellationType), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(WorkflowCommand), WorkflowCommand.Parser, new[] { "UserMetadata", "EventGroupMarkers", "StartTimer", "ScheduleActivity", "RespondToQuery", "RequestCancelActivity", "CancelTimer", "CompleteWorkflowExecution", "FailWorkflowExecution", "ContinueAsNewWorkflowExecution", "CancelWorkflowExecution", "SetPatchMarker", "StartChildWorkflowExecution", "CancelChildWorkflowExecution", "RequestCancelExternalWorkflowExecution", "SignalExternalWorkflowExecution", "CancelSignalWorkflow", "ScheduleLocalActivity", "RequestCancelLocalActivity", "UpsertWorkflowSearchAttributes", "ModifyWorkflowProperties", "UpdateResponse", "ScheduleNexusOperation", "RequestCancelNexusOperation" }, new[] { "Variant" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(StartTimer), StartTimer.Parser, new[] { "Seq", "StartToFireTimeout" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(CancelTimer), CancelTimer.Parser, new[] { "Seq" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(ScheduleActivity), ScheduleActivity.Parser, new[] { "Seq", "ActivityId", "ActivityType", "TaskQueue", "Headers", "Arguments", "ScheduleToCloseTimeout", "ScheduleToStartTimeout", "StartToCloseTimeout", "HeartbeatTimeout", "RetryPolicy", "CancellationType", "DoNotEagerlyExecute", "VersioningIntent", "Priority" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(ScheduleLocalActivity), ScheduleLocalActivity.Parser, new[] { "Seq", "ActivityId", "ActivityType", "Attempt", "OriginalScheduleTime", "Headers", "Arguments", "ScheduleToCloseTimeout", "ScheduleToStartTimeout", "StartToCloseTimeout", "RetryPolicy", "LocalRetryThreshold", "CancellationType", "IncludeArgumentsInMarker" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(RequestCancelActivity), RequestCancelActivity.Parser, new[] { "Seq" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(RequestCancelLocalActivity), RequestCancelLocalActivity.Parser, new[] { "Seq" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(QueryResult), QueryResult.Parser, new[] { "QueryId", "Succeeded", "Failed" }, new[] { "Variant" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(QuerySuccess), QuerySuccess.Parser, new[] { "Response" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(CompleteWorkflowExecution), CompleteWorkflowExecution.Parser, new[] { "Result" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(FailWorkflowExecution), FailWorkflowExecution.Parser, new[] { "Failure" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(ContinueAsNewWorkflowExecution), ContinueAsNewWorkflowExecution.Parser, new[] { "WorkflowType", "TaskQueue", "Arguments", "WorkflowRunTimeout", "WorkflowTaskTimeout", "Memo", "Headers", "SearchAttributes", "RetryPolicy", "VersioningIntent", "InitialVersioningBehavior", "BackoffStartInterval" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(CancelWorkflowExecution), CancelWorkflowExecution.Parser, new[] { "Details" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(SetPatchMarker), SetPatchMarker.Parser, new[] { "PatchId", "Deprecated" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(StartChildWorkflowExecution), StartChildWorkflowExecution.Parser, new[] { "Seq", "Namespace", "WorkflowId", "WorkflowType", "TaskQueue", "Input", "WorkflowExecutionTimeout", "WorkflowRunTimeout", "WorkflowTaskTimeout", "ParentClosePolicy", "WorkflowIdReusePolicy", "RetryPolicy", "CronSchedule", "Headers", "Memo", "SearchAttributes", "CancellationType", "VersioningIntent", "Priority" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(CancelChildWorkflowExecution), CancelChildWorkflowExecution.Parser, new[] { "ChildWorkflowSeq", "Reason" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(RequestCancelExternalWorkflowExecution), RequestCancelExternalWorkflowExecution.Parser, new[] { "Seq", "WorkflowExecution", "Reason" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(SignalExternalWorkflowExecution), SignalExternalWorkflowExecution.Parser, new[] { "Seq", "WorkflowExecution", "ChildWorkflowId", "SignalName", "Args", "Headers" }, new[] { "Target" }, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(CancelSignalWorkflow), CancelSignalWorkflow.Parser, new[] { "Seq" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(UpsertWorkflowSearchAttributes), UpsertWorkflowSearchAttributes.Parser, new[] { "SearchAttributes" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(ModifyWorkflowProperties), ModifyWorkflowProperties.Parser, new[] { "UpsertedMemo" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(UpdateResponse), UpdateResponse.Parser, new[] { "ProtocolInstanceId", "Accepted", "Rejected", "Completed" }, new[] { "Response" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(ScheduleNexusOperation), ScheduleNexusOperation.Parser, new[] { "Seq", "Endpoint", "Service", "Operation", "Input", "ScheduleToCloseTimeout", "NexusHeader", "CancellationType", "ScheduleToStartTimeout", "StartToCloseTimeout" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(RequestCancelNexusOperation), RequestCancelNexusOperation.Parser, new[] { "Seq" }, null, null, null, null)
+          }));
+    }
+    #endregion
+  }
+}
+
+#endregion Designer generated code
