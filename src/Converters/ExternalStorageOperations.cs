@@ -6,7 +6,7 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Temporalio.Api.Common.V1;
 using Temporalio.Exceptions;
-using Temporalio.Worker.PayloadVisitors;
+using static Temporalio.Worker.PayloadVisitors;
 
 namespace Temporalio.Converters
 {

@@ -6,7 +6,8 @@ using System.Threading.Tasks;
 using Google.Protobuf;
 using Temporalio.Api.Common.V1;
 using Temporalio.Exceptions;
-using Temporalio.Worker.PayloadVisitors;
+using Temporalio.Worker;
+using static Temporalio.Worker.PayloadVisitors;
 
 namespace Temporalio.Converters
 {
@@ -27,8 +28,8 @@ namespace Temporalio.Converters
             await PayloadVisitors.VisitAsync(
                 message,
                 walk,
-                new(
-                    PayloadVisitor: async (payload, c, _) =>
+                new VisitOptions<IPayloadCodec>(
+                    transformPayload: async (payload, c, _) =>
                     {
                         var (result, hit) = await DecodeOneAsync(payload, c).ConfigureAwait(false);
                         // The visitor callbacks share this flag, and "|=" keeps it true once any
@@ -36,7 +37,7 @@ namespace Temporalio.Converters
                         found |= hit;
                         return result;
                     },
-                    PayloadsVisitor: async (payloads, c, _) =>
+                    transformPayloads: async (payloads, c, _) =>
                     {
                         var (result, hit) = await DecodeAsync(payloads, c).ConfigureAwait(false);
                         found |= hit;
@@ -81,9 +82,9 @@ namespace Temporalio.Converters
             return PayloadVisitors.VisitAsync(
                 message,
                 walk,
-                new(
-                    PayloadVisitor: (payload, c, _) => EncodeOneAsync(payload, c),
-                    PayloadsVisitor: (payloads, c, _) => EncodeAsync(payloads, c))
+                new VisitOptions<IPayloadCodec>(
+                    transformPayload: (payload, c, _) => EncodeOneAsync(payload, c),
+                    transformPayloads: (payloads, c, _) => EncodeAsync(payloads, c))
                 {
                     InitialContext = codec,
                     DeriveContext = deriveCodec,
