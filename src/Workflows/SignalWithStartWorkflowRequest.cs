@@ -151,10 +151,10 @@ public record SignalWithStartWorkflowRequest
             TaskTimeout = wire.WorkflowTaskTimeout?.FromDurationProto(),
             IdReusePolicy =
                 wire.WorkflowIdReusePolicy !=
-                WorkflowIdReusePolicy.Unspecified ? wire.WorkflowIdReusePolicy : default,
+                WorkflowIdReusePolicy.Unspecified ? wire.WorkflowIdReusePolicy : null,
             IdConflictPolicy =
                 wire.WorkflowIdConflictPolicy !=
-                WorkflowIdConflictPolicy.Unspecified ? wire.WorkflowIdConflictPolicy : default,
+                WorkflowIdConflictPolicy.Unspecified ? wire.WorkflowIdConflictPolicy : null,
             RetryPolicy = wire.RetryPolicy != null
                 ? wire.RetryPolicy.FromRetryPolicyProto() : null,
             CronSchedule = string.IsNullOrEmpty(wire.CronSchedule) ? null : wire.CronSchedule,
