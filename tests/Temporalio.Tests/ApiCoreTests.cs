@@ -1,4 +1,5 @@
 using Google.Protobuf;
+using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
 using Temporalio.Api.Common.V1;
 using Temporalio.Api.Enums.V1;
@@ -7,6 +8,7 @@ using Temporalio.Api.History.V1;
 using Temporalio.Api.Nexus.V1;
 using Temporalio.Api.Session.V1;
 using Temporalio.Api.TaskQueue.V1;
+using Temporalio.Api.WorkflowService.V1;
 using Xunit;
 
 namespace Temporalio.Tests;
@@ -73,14 +75,32 @@ public class ApiCoreTests
         Assert.Single(merged.Links);
     }
 
+    private static IEnumerable<MessageDescriptor> WithNested(IEnumerable<MessageDescriptor> messages) =>
+        messages.SelectMany(m => WithNested(m.NestedTypes).Prepend(m));
+
     [Fact]
     public void HeldDescriptorsInitialiseAndTaskQueueConfigRoundTrips()
     {
-        Assert.Equal("temporal/api/common/v1/message.proto", Temporalio.Api.Common.V1.MessageReflection.Descriptor.Name);
-        Assert.Equal("temporal/api/command/v1/message.proto", Temporalio.Api.Command.V1.MessageReflection.Descriptor.Name);
-        Assert.Equal("temporal/api/taskqueue/v1/message.proto", Temporalio.Api.TaskQueue.V1.MessageReflection.Descriptor.Name);
-        Assert.Equal("temporal/api/sdk/v1/event_group_marker.proto", Temporalio.Api.Sdk.V1.EventGroupMarkerReflection.Descriptor.Name);
-        Assert.Same(Temporalio.Api.Command.V1.MessageReflection.Descriptor.FindTypeByName<Google.Protobuf.Reflection.MessageDescriptor>("Command"), Temporalio.Api.Command.V1.Command.Descriptor);
+        // Every message of every held descriptor is bound to its class: each property it names
+        // exists, and the class reports that descriptor as its own.
+        var files = new[]
+        {
+            Temporalio.Api.Common.V1.MessageReflection.Descriptor, Temporalio.Api.Command.V1.MessageReflection.Descriptor,
+            Temporalio.Api.TaskQueue.V1.MessageReflection.Descriptor, Temporalio.Api.Sdk.V1.EventGroupMarkerReflection.Descriptor,
+            Temporalio.Api.Cloud.Namespace.V1.MessageReflection.Descriptor, Temporalio.Api.Cloud.Identity.V1.MessageReflection.Descriptor,
+            Temporalio.Bridge.Api.WorkflowActivation.WorkflowActivationReflection.Descriptor,
+            Temporalio.Bridge.Api.WorkflowCommands.WorkflowCommandsReflection.Descriptor,
+            Temporalio.Api.History.V1.MessageReflection.Descriptor, Temporalio.Api.Session.V1.MessageReflection.Descriptor,
+            Temporalio.Api.Nexus.V1.MessageReflection.Descriptor, RequestResponseReflection.Descriptor,
+            Temporalio.Bridge.Api.ActivityTask.ActivityTaskReflection.Descriptor,
+        };
+        foreach (var descriptor in files.SelectMany(f => WithNested(f.MessageTypes)).Where(m => !m.IsMapEntry))
+        {
+            var message = (IMessage)Activator.CreateInstance(descriptor.ClrType)!;
+            Assert.Same(descriptor, message.Descriptor);
+            Assert.All(descriptor.Fields.InDeclarationOrder(), field => field.Accessor.GetValue(message));
+            Assert.StartsWith("{", JsonFormatter.Default.Format(message));
+        }
         Messages.RoundTrip(new Temporalio.Api.Command.V1.Command
         {
             CommandType = CommandType.Unspecified,
@@ -94,6 +114,8 @@ public class ApiCoreTests
             QueueConcurrencyLimit = new ConcurrencyLimitConfig { Metadata = new ConfigMetadata { Reason = "cap" } },
         };
         Assert.Equal(config, Messages.RoundTrip(config, json: false));
+        // The held descriptor has no queue_concurrency_limit, so JSON carries the rest.
+        Messages.RoundTrip(new TaskQueueConfig { QueueRateLimit = config.QueueRateLimit, FairnessWeightOverrides = { ["key"] = 2.5f } });
     }
 
     [Fact]
