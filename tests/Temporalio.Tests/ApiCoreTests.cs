@@ -15,8 +15,6 @@ namespace Temporalio.Tests;
 
 public class ApiCoreTests
 {
-    private static Payload Text(string text) => new() { Data = ByteString.CopyFromUtf8(text) };
-
     [Fact]
     public void HistoryEventsWithWorkflowTaskAttributesRoundTrip()
     {
@@ -51,8 +49,8 @@ public class ApiCoreTests
                 Cause = WorkflowTaskFailedCause.UnhandledCommand,
                 Failure = new Failure
                 {
-                    EncodedAttributes = Text("outer"),
-                    Cause = new Failure { ApplicationFailureInfo = new() { Details = new() { Payloads_ = { Text("inner") } } } },
+                    EncodedAttributes = Messages.Text("outer"),
+                    Cause = new Failure { ApplicationFailureInfo = new() { Details = new() { Payloads_ = { Messages.Text("inner") } } } },
                 },
                 Identity = "worker",
             },
@@ -104,7 +102,7 @@ public class ApiCoreTests
         Messages.RoundTrip(new Temporalio.Api.Command.V1.Command
         {
             CommandType = CommandType.Unspecified,
-            CompleteWorkflowExecutionCommandAttributes = new() { Result = new() { Payloads_ = { Text("done") } } },
+            CompleteWorkflowExecutionCommandAttributes = new() { Result = new() { Payloads_ = { Messages.Text("done") } } },
         });
 
         var config = new TaskQueueConfig
@@ -137,7 +135,7 @@ public class ApiCoreTests
             RequestedTime = Timestamp.FromDateTime(new DateTime(2026, 5, 6, 0, 0, 0, DateTimeKind.Utc)),
             State = NexusOperationCancellationState.Scheduled,
             Attempt = 2,
-            LastAttemptFailure = new Failure { EncodedAttributes = Text("boom") },
+            LastAttemptFailure = new Failure { EncodedAttributes = Messages.Text("boom") },
             BlockedReason = "waiting",
             Reason = "user",
         });

@@ -10,8 +10,6 @@ namespace Temporalio.Tests;
 
 public class BridgeTests
 {
-    private static Payload Text(string text) => new() { Data = ByteString.CopyFromUtf8(text) };
-
     [Fact]
     public void InitializeWorkflowRoundTrips()
     {
@@ -20,11 +18,11 @@ public class BridgeTests
         {
             WorkflowType = "Greet",
             WorkflowId = "wf",
-            Arguments = { Text("a"), Text("b") },
+            Arguments = { Messages.Text("a"), Messages.Text("b") },
             RandomnessSeed = 42,
-            Headers = { ["trace"] = Text("t") },
-            Memo = new Memo { Fields = { ["note"] = Text("m") } },
-            SearchAttributes = new SearchAttributes { IndexedFields = { ["Key"] = Text("v") } },
+            Headers = { ["trace"] = Messages.Text("t") },
+            Memo = new Memo { Fields = { ["note"] = Messages.Text("m") } },
+            SearchAttributes = new SearchAttributes { IndexedFields = { ["Key"] = Messages.Text("v") } },
             RetryPolicy = new RetryPolicy { MaximumAttempts = 3, BackoffCoefficient = 2 },
             WorkflowRunTimeout = Duration.FromTimeSpan(TimeSpan.FromMinutes(1)),
             PropagatedNexusSerializationContext = new(),
@@ -41,19 +39,19 @@ public class BridgeTests
         Assert.Same(WorkflowCommandsReflection.Descriptor.MessageTypes[0], WorkflowCommand.Descriptor);
         var command = new WorkflowCommand
         {
-            UserMetadata = new() { Summary = Text("summary") },
+            UserMetadata = new() { Summary = Messages.Text("summary") },
             ContinueAsNewWorkflowExecution = new()
             {
                 WorkflowType = "Greet",
                 TaskQueue = "queue",
-                Arguments = { Text("next") },
-                Memo = { ["note"] = Text("m") },
+                Arguments = { Messages.Text("next") },
+                Memo = { ["note"] = Messages.Text("m") },
             },
         };
         Assert.Equal(
             WorkflowCommand.VariantOneofCase.ContinueAsNewWorkflowExecution,
             Messages.RoundTrip(command).VariantCase);
-        command.CancelWorkflowExecution = new() { Details = new() { Payloads_ = { Text("bye") } } };
+        command.CancelWorkflowExecution = new() { Details = new() { Payloads_ = { Messages.Text("bye") } } };
         Assert.Null(command.ContinueAsNewWorkflowExecution);
         var parsed = Messages.RoundTrip(command);
         Assert.Equal(WorkflowCommand.VariantOneofCase.CancelWorkflowExecution, parsed.VariantCase);
@@ -70,9 +68,9 @@ public class BridgeTests
             {
                 WorkflowNamespace = "ns",
                 ActivityType = "Send",
-                Input = { Text("in") },
-                HeartbeatDetails = { Text("beat") },
-                HeaderFields = { ["trace"] = Text("t") },
+                Input = { Messages.Text("in") },
+                HeartbeatDetails = { Messages.Text("beat") },
+                HeaderFields = { ["trace"] = Messages.Text("t") },
                 RetryPolicy = new RetryPolicy { MaximumAttempts = 5 },
                 Attempt = 2,
                 IsLocal = true,

@@ -1,11 +1,14 @@
 using Google.Protobuf;
+using Temporalio.Api.Common.V1;
 using Xunit;
 
 namespace Temporalio.Tests;
 
-/// <summary>Round trips a message through bytes, and through JSON where asked.</summary>
+/// <summary>Test messages: a text payload, and round trips through bytes and JSON.</summary>
 internal static class Messages
 {
+    internal static Payload Text(string text) => new() { Data = ByteString.CopyFromUtf8(text) };
+
     internal static T RoundTrip<T>(T message, bool json = true)
         where T : IMessage<T>, new()
     {

@@ -15,8 +15,6 @@ namespace Temporalio.Tests;
 
 public class PayloadVisitorTests
 {
-    private static Payload Text(string text) => new() { Data = ByteString.CopyFromUtf8(text) };
-
     private static Payload Upper(Payload payload) =>
         new(payload) { Data = ByteString.CopyFromUtf8(payload.Data.ToStringUtf8().ToUpperInvariant()) };
 
@@ -79,17 +77,17 @@ public class PayloadVisitorTests
     [InlineData(4)]
     public async Task RewritesEveryPayloadOfAMessage(int maxConcurrency)
     {
-        var history = FailedTask(Text);
+        var history = FailedTask(Messages.Text);
         await PayloadVisitors.VisitAsync(history, PayloadVisitors.Walk, UpperOptions(maxConcurrency));
-        Assert.Equal(FailedTask(s => Text(s.ToUpperInvariant())), history);
+        Assert.Equal(FailedTask(s => Messages.Text(s.ToUpperInvariant())), history);
 
-        var activation = Activation(Text);
+        var activation = Activation(Messages.Text);
         await PayloadVisitors.VisitAsync(activation, PayloadVisitors.Walk, UpperOptions(maxConcurrency));
-        Assert.Equal(Activation(s => Text(s.ToUpperInvariant())), activation);
+        Assert.Equal(Activation(s => Messages.Text(s.ToUpperInvariant())), activation);
 
-        var command = ContinueAsNew(Text);
+        var command = ContinueAsNew(Messages.Text);
         await PayloadVisitors.VisitAsync(command, PayloadVisitors.Walk, UpperOptions(maxConcurrency));
-        Assert.Equal(ContinueAsNew(s => Text(s.ToUpperInvariant())), command);
+        Assert.Equal(ContinueAsNew(s => Messages.Text(s.ToUpperInvariant())), command);
     }
 
     [Fact]
@@ -98,11 +96,11 @@ public class PayloadVisitorTests
         var inner = new SignalWithStartWorkflowExecutionRequest
         {
             WorkflowId = "wf",
-            Input = new() { Payloads_ = { Text("start") } },
-            SignalInput = new() { Payloads_ = { Text("signal") } },
-            Header = new() { Fields = { ["h"] = Text("header") } },
+            Input = new() { Payloads_ = { Messages.Text("start") } },
+            SignalInput = new() { Payloads_ = { Messages.Text("signal") } },
+            Header = new() { Fields = { ["h"] = Messages.Text("header") } },
         };
-        var payloads = new RepeatedField<Payload> { Text("before"), EnvelopeDataPayload.Create(inner), Text("after") };
+        var payloads = new RepeatedField<Payload> { Messages.Text("before"), EnvelopeDataPayload.Create(inner), Messages.Text("after") };
         await PayloadVisitors.VisitAsync(payloads, UpperOptions());
 
         Assert.Equal(new[] { "BEFORE", "AFTER" }, new[] { payloads[0], payloads[2] }.Select(p => p.Data.ToStringUtf8()));
@@ -142,7 +140,7 @@ public class PayloadVisitorTests
             InitialContext = "root",
             DeriveContext = (message, context) => message is Failure failure && failure.Cause == null ? context + "/cause" : context,
         };
-        await PayloadVisitors.VisitAsync(FailedTask(Text), PayloadVisitors.Walk, options);
+        await PayloadVisitors.VisitAsync(FailedTask(Messages.Text), PayloadVisitors.Walk, options);
         Assert.Equal("root", seen["outer"]);
         Assert.Equal("root", seen["d1"]);
         Assert.Equal("root/cause", seen["inner"]);
@@ -181,18 +179,18 @@ public class PayloadVisitorTests
         {
             MaxConcurrency = maxConcurrency,
         };
-        var history = FailedTask(Text);
+        var history = FailedTask(Messages.Text);
         var error = await Assert.ThrowsAsync<FormatException>(
             () => PayloadVisitors.VisitAsync(history, PayloadVisitors.Walk, options));
         Assert.Equal("bad payload", error.Message);
-        Assert.Equal(FailedTask(Text), history);
+        Assert.Equal(FailedTask(Messages.Text), history);
         Assert.Equal(maxConcurrency > 1 ? (2, 1) : (1, 0), (started, cancelled));
     }
 
     [Fact]
     public async Task ASinglePayloadRootIsRewrittenInPlace()
     {
-        var root = Text("solo");
+        var root = Messages.Text("solo");
         root.Metadata["encoding"] = ByteString.CopyFromUtf8("plain");
         var replacement = new Payload
         {
