@@ -90,23 +90,12 @@ namespace Temporalio.Converters
         }
 
         /// <inheritdoc />
-        public async Task<IReadOnlyCollection<Payload>> StoreAsync(
+        public Task<IReadOnlyCollection<Payload>> StoreAsync(
             IReadOnlyCollection<Payload> payloads,
             IStorageDriverTargetInfo target,
             StorageOperationMetricsBuilder metrics,
-            CancellationToken cancellationToken)
-        {
-            if (!payloads.Any(Qualifies))
-            {
-                return payloads;
-            }
-            var result = new List<Payload>(payloads.Count);
-            foreach (var payload in payloads)
-            {
-                result.Add(await StoreOneAsync(payload, target, metrics, cancellationToken).ConfigureAwait(false));
-            }
-            return result;
-        }
+            CancellationToken cancellationToken) =>
+            EachAsync(payloads, Qualifies, payload => StoreOneAsync(payload, target, metrics, cancellationToken));
 
         /// <inheritdoc />
         public Task RetrieveAsync<T>(
@@ -125,19 +114,30 @@ namespace Temporalio.Converters
                 });
 
         /// <inheritdoc />
-        public async Task<IReadOnlyCollection<Payload>> RetrieveAsync(
+        public Task<IReadOnlyCollection<Payload>> RetrieveAsync(
             IReadOnlyCollection<Payload> payloads,
             StorageOperationMetricsBuilder metrics,
-            CancellationToken cancellationToken)
+            CancellationToken cancellationToken) =>
+            EachAsync(
+                payloads,
+                ExternalStorageReferences.IsPlainReference,
+                payload => RetrieveOneAsync(payload, metrics, cancellationToken));
+
+        /// <summary>
+        /// Runs the transform over each payload in order, or, when none applies, hands back the
+        /// caller's own collection.
+        /// </summary>
+        private static async Task<IReadOnlyCollection<Payload>> EachAsync(
+            IReadOnlyCollection<Payload> payloads, Func<Payload, bool> applies, Func<Payload, Task<Payload>> transform)
         {
-            if (!payloads.Any(ExternalStorageReferences.IsPlainReference))
+            if (!payloads.Any(applies))
             {
                 return payloads;
             }
             var result = new List<Payload>(payloads.Count);
             foreach (var payload in payloads)
             {
-                result.Add(await RetrieveOneAsync(payload, metrics, cancellationToken).ConfigureAwait(false));
+                result.Add(await transform(payload).ConfigureAwait(false));
             }
             return result;
         }
