@@ -114,6 +114,8 @@ public class ApiCoreTests
         Assert.Equal(config, Messages.RoundTrip(config, json: false));
         // The held descriptor has no queue_concurrency_limit, so JSON carries the rest.
         Messages.RoundTrip(new TaskQueueConfig { QueueRateLimit = config.QueueRateLimit, FairnessWeightOverrides = { ["key"] = 2.5f } });
+        // ConcurrencyLimitConfig's own schema gives it JSON.
+        Messages.RoundTrip(new ConcurrencyLimitConfig { ConcurrencyLimit = new(), Metadata = new ConfigMetadata { Reason = "cap" } });
     }
 
     [Fact]

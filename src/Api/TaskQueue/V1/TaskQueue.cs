@@ -31,9 +31,9 @@ namespace Temporalio.Api.TaskQueue.V1 {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "In case it is not used.")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // This indexes the file descriptor's message list and has to stay in step with the message
-      // order there. A wrong index would describe a different message type.
-      get { return global::Temporalio.Api.TaskQueue.V1.MessageReflection.Descriptor.MessageTypes[28]; }
+      // This indexes the message list of concurrency_limit.proto, as the held taskqueue descriptor
+      // has no such message, and has to stay in step with the message order there.
+      get { return global::Temporalio.Api.TaskQueue.V1.ConcurrencyLimitReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
